@@ -13,8 +13,8 @@ internal class ControlTokenTypePool
     internal static IList<ControlTokenRegistration> GetTokenTypes()
     {
         // Returns a fresh list on each call.
-        IList<ControlTokenRegistration> final = new List<ControlTokenRegistration>();
-        final.Add(new ControlTokenRegistration(typeof(IconToken)));
-        return final;
+        IList<ControlTokenRegistration> registrations = new List<ControlTokenRegistration>();
+        registrations.Add(new ControlTokenRegistration(typeof(IconToken)));
+        return registrations;
     }
 }
